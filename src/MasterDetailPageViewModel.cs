@@ -1,0 +1,14 @@
+using Prism.Mvvm;
+
+namespace MasterDetail_Issue.ViewModels
+{
+    /// <summary>
+    /// View model for the menu page; it holds no logic and takes no navigation service.
+    /// </summary>
+    public class MasterDetailPageViewModel : BindableBase
+    {
+        public MasterDetailPageViewModel()
+        {
+        }
+    }
+}
