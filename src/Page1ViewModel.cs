@@ -9,8 +9,8 @@ namespace MasterDetail_Issue.ViewModels
     {
         public DelegateCommand NextCommand { get; set; }
 
-        public Page1ViewModel(INavigationService navigationservice)
-            : base(navigationservice)
+        public Page1ViewModel(INavigationService navigationService)
+            : base(navigationService)
         {
             NextCommand = new DelegateCommand(Navigate);
         }
